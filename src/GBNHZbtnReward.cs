@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GBNHZbtnReward : MonoBehaviour {
+	public GameObject loading;
+
+	public void EndLoading () {
+		loading.SetActive (false);
+	}
+}
