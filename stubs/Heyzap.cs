@@ -1,4 +1,4 @@
-// Stand-in for the Heyzap ad SDK (no ad network): an ad shows and closes at once.
+// Stand-in for the Heyzap SDK, no ad network: an ad shows and closes at once.
 namespace Heyzap {
 	public class HZIncentivizedAd {
 		public delegate void AdDisplayListener (string adState, string adTag);

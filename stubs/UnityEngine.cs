@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (not rebuilt): objects with one component each.
+// Stand-in for the Unity engine (not rebuilt): one component an object.
 using System.Collections.Generic;
 
 namespace UnityEngine {
