@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (not rebuilt): one component an object.
+// Stand-in for the Unity engine (not rebuilt): one component per object.
 using System.Collections.Generic;
 
 namespace UnityEngine {
