@@ -1,4 +1,4 @@
-// Plays Unity's part: builds the scene, sends Awake, Start and 300 frames of Update.
+// Builds the scene and sends Awake, Start and Update as Unity would.
 using System.Reflection;
 using UnityEngine;
 
