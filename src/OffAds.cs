@@ -5,13 +5,13 @@ public class OffAds : MonoBehaviour {
 	/// <summary>
 	/// Frames to wait before Off runs once; -1 afterwards stops it repeating.
 	/// </summary>
-	int k = 50;
+	int delay = 50;
 	void Update () {
-		if (k > 0)	
-		 	k-=1;
-		else if (k == 0) {
+		if (delay > 0)	
+		 	delay-=1;
+		else if (delay == 0) {
 			Off ();
-			k = -1;
+			delay = -1;
 		}
 	}
 	void Off () {
